@@ -1,0 +1,6 @@
+namespace Bralavia.Business.Sender.Interfaces.Dtos
+{
+    public class InsertSendingInstanceOutDto : SendingInstanceDto
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Bralavia.Business.Sender.Interfaces.Enums
+{
+    public enum ProviderSendingTypeDto
+    {
+        DummyProvider = 0,
+        ConceptoMovilProvider = 1
+    }
+}

@@ -1,0 +1,7 @@
+namespace Bralavia.Business.Sender.Interfaces.Providers
+{
+    public interface IConfigurationProviderFactory<T>
+    {
+        T Create();
+    }
+}
